@@ -4,7 +4,7 @@ using static LANBENEX.Framework.Datas.Business.CommonData;
 
 namespace LANBENEX.Framework.Datas.Business
 {
-    public class CommonDataTests
+    public class DatasTests
     {
         [Fact]
         public void DbReturnCodesKeepTheirValuesAndFileCodesStayApart()
